@@ -47,8 +47,8 @@ public class MaterialColors : Java.Lang.Object {
 	/// Used by the runtime to wrap an existing Java instance; ownership says whether the handle is
 	/// taken over or copied.
 	/// </summary>
-	protected MaterialColors (IntPtr e, JniHandleOwnership x)
-		: base (e, x)
+	protected MaterialColors (IntPtr javaReference, JniHandleOwnership transfer)
+		: base (javaReference, transfer)
 	{}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.material.color']/class[@name='MaterialColors']/method[@name='compositeARGBWithAlpha' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
