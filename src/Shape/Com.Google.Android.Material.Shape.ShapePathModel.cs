@@ -94,7 +94,7 @@ namespace Google.Android.Material.Shape {
 				// needed to reach Handle.
 				__args [0] = new JniArgumentValue ((cornerTreatment == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cornerTreatment).Handle);
 				// Dispatch is virtual, so a Java subclass override of this method runs; when the
-				// Java side then calls back into a managed override, the n_ callback below is the
+				// Java side then calls back into a managed override, the n_ callback above is the
 				// entry point.
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
